@@ -1,0 +1,17 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+using UnityEngine.SocialPlatforms;
+
+public class AdScript : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		// Loads one interstitial at start and shows it only if already loaded here.
+		InterstitialAd ad = new InterstitialAd("YOUR_AD_UNIT_ID");
+		AdRequest request = new AdRequest.Builder().Build();
+		ad.LoadAd(request);
+		if (ad.IsLoaded()) {
+			ad.Show();
+		}
+	}
+}

@@ -20,9 +20,10 @@ public static class Host {
 		Send (new AdScript (), "Start");
 		Send (game, "Start");
 		Send (score, "Start");
+		GoogleMobileAds.Api.InterstitialAd.finishLoad ();
 		string line;
 		while ((line = Console.ReadLine ()) != null) {
-			Input.anyKey = line == "tap";
+			Input.anyKeyDown = line == "tap";
 			Send (game, "Update");
 			if (line == "land" && game.platform.activeSelf) Send (score, "OnCollisionEnter2D");
 			if (line == "hit") Send (game, "OnTriggerEnter2D", new Collider2D ());

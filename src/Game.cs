@@ -24,7 +24,7 @@ public class Game : MonoBehaviour {
 	}
 	void Update () {
 		// state 1 means playing; a hazard trigger sets 0, ending tap input.
-		if (Input.anyKey && state == 1) {
+		if (Input.anyKeyDown && state == 1) {
 			jellyBent.rigidbody2D.isKinematic = false;
 			tapText.SetActive (false);
 			StartCoroutine (PlayerJump());

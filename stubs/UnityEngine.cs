@@ -25,7 +25,7 @@ namespace UnityEngine {
 	public class Collider2D { }
 	public class GUIText { public string text; }
 	public class WaitForSeconds { internal float seconds; public WaitForSeconds (float seconds) { this.seconds = seconds; } }
-	public static class Input { public static bool anyKey; }
+	public static class Input { public static bool anyKeyDown; }
 
 	public static class PlayerPrefs {
 		public static int GetInt (string key) { return File.Exists (key) ? int.Parse (File.ReadAllText (key)) : 0; }
